@@ -73,6 +73,19 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
         }
         
         /// <summary>
+        /// The event of ISimpleSignalValueProviderEvents_Event, whose add and remove are the two
+        /// methods below.
+        /// </summary>
+        event ISimpleSignalValueProviderEvents_SimpleSignalValueCreatedEventHandler ISimpleSignalValueProviderEvents_Event.SimpleSignalValueCreated {
+            add {
+                this.add_SimpleSignalValueCreated(value);
+            }
+            remove {
+                this.remove_SimpleSignalValueCreated(value);
+            }
+        }
+        
+        /// <summary>
         /// Runs under a lock on this provider so Init, Advise and the list update happen as one
         /// step for concurrent subscribers.
         /// </summary>
@@ -160,10 +173,39 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
         }
         
         /// <summary>
-        /// Calls the finalizer directly and then suppresses it, so that cleanup runs only once.
+        /// Under the same lock as add and remove, Unadvises every sink still in the list and
+        /// releases the connection point. It runs from the finalizer, so no exception escapes it.
+        /// </summary>
+        private void Cleanup() {
+            bool lockTaken = default(bool);
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (ISimpleSignalValueProviderEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
+        ~ISimpleSignalValueProviderEvents_EventProvider() {
+            this.Cleanup();
+        }
+        
+        /// <summary>
+        /// Runs the finalizer's cleanup directly and then suppresses finalization, so that cleanup
+        /// runs only once.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -25,4 +25,14 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void ISimpleSignalValueProviderEvents_SimpleSignalValueCreatedEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] torneTec.COORDINAOTRINTERFACESLib2._SimpleSignalValue Signal);
+
+    /// <summary>
+    /// Managed view of the _ISimpleSignalValueProviderEvents source interface: the runtime creates
+    /// the event provider named here and hands each add and remove of the event to it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(torneTec.COORDINAOTRINTERFACESLib2.ISimpleSignalValueProviderEvents), typeof(torneTec.COORDINAOTRINTERFACESLib2.ISimpleSignalValueProviderEvents_EventProvider))]
+    public interface ISimpleSignalValueProviderEvents_Event {
+        
+        event torneTec.COORDINAOTRINTERFACESLib2.ISimpleSignalValueProviderEvents_SimpleSignalValueCreatedEventHandler SimpleSignalValueCreated;
+    }
 }

@@ -335,4 +335,11 @@ namespace torneTec.COORDINAOTRINTERFACESLib2
 		void InitializeResourceSwitch(
 			[In, MarshalAs(UnmanagedType.BStr)] string Local, [In] int ObjectType );
 	}
+
+	// DeviceCoordinator Manager 5 Interface
+	// Its GUID is not known, so it is declared without one; _DeviceCoordinator6 declares
+	// every member again in its own slots.
+	public interface _DeviceCoordinator5 : _DeviceCoordinator3
+	{
+	}
 }

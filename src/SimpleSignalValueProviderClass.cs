@@ -21,5 +21,12 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern torneTec.COORDINAOTRINTERFACESLib2._SimpleSignalValue GetSimpleSignalValue([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string platformName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string variableName);
+        
+        /// <summary>
+        /// Forwarded by the runtime like the method above: it creates the event provider named by
+        /// ISimpleSignalValueProviderEvents_Event and passes each add and remove on to it.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event torneTec.COORDINAOTRINTERFACESLib2.ISimpleSignalValueProviderEvents_SimpleSignalValueCreatedEventHandler SimpleSignalValueCreated;
     }
 }
