@@ -47,28 +47,10 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
         /// an empty sink list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid eventsGuid = new System.Guid(new byte[] {
-                        (byte)217,
-                        (byte)111,
-                        (byte)15,
-                        (byte)181,
-                        (byte)95,
-                        (byte)159,
-                        (byte)60,
-                        (byte)65,
-                        (byte)136,
-                        (byte)5,
-                        (byte)192,
-                        (byte)167,
-                        (byte)154,
-                        (byte)93,
-                        (byte)9,
-                        (byte)145});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            System.Guid eventsGuid = typeof(ISimpleSignalValueProviderEvents).GUID;
             // Init runs only when the connection point is null, so after the last handler is
             // removed a later add looks it up again.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionPoint));
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -91,7 +73,6 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
         /// </summary>
         public void add_SimpleSignalValueCreated(ISimpleSignalValueProviderEvents_SimpleSignalValueCreatedEventHandler handler) {
             ISimpleSignalValueProviderEvents_SinkHelper sinkHelper = default(ISimpleSignalValueProviderEvents_SinkHelper);
-            int cookie = default(int);
             bool lockTaken = default(bool);
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -99,11 +80,9 @@ namespace torneTec.COORDINAOTRINTERFACESLib2 {
                     this.Init();
                 }
                 sinkHelper = new ISimpleSignalValueProviderEvents_SinkHelper();
-                cookie = 0;
                 // Advise is called before the handler is stored; if it throws, nothing is added to
                 // the list and the lock is still released.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_SimpleSignalValueCreatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
